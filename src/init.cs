@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class init : MonoBehaviour {
+
+	public void setGameDatas()
+	{
+		PlayerPrefs.DeleteAll();
+	}
+}

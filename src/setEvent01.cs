@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class setEvent01 : MonoBehaviour {
+
+	public Sprite eventImage;
+
+	void Start () {
+		gameObject.GetComponent<SpriteRenderer>().sprite = eventImage;
+	}
+}
