@@ -10,10 +10,10 @@ public class SoundManager : MonoBehaviour {
 		Instance = this;
 	}
 
-	public void feadOutBGM()
+	public void fadeOutBGM()
 	{
 		bgm.volume -= 0.1f;
-		if (bgm.volume > 0) Invoke("feadOutBGM", 0.1f);
+		if (bgm.volume > 0) Invoke("fadeOutBGM", 0.1f);
 		else bgm.Stop();
 	}
 

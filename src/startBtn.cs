@@ -10,7 +10,7 @@ public class startBtn : MonoBehaviour {
 
 	void OnMouseUpAsButton()
 	{
-		SoundManager.Instance.feadOutBGM();
+		SoundManager.Instance.fadeOutBGM();
 		// Keeps this object alive through the level load so the later Invoke calls still fire.
 		DontDestroyOnLoad(gameObject);
 		SoundManager.Instance.PlaySE(0);
