@@ -33,13 +33,11 @@ public class startBtn : MonoBehaviour {
 	private void setScene()
 	{
 		Application.LoadLevelAdditive("scene");
-		init script = GameObject.Find("init").GetComponent<init>();
-		script.setGameDatas();
+		GameObject.Find("init").GetComponent<init>().setGameDatas();
 	}
 
 	private void setEvent01()
 	{
-		GameObject EventScene = GameObject.Find("EventScene");
-		EventScene.GetComponent<setEvent01>().enabled = true;
+		GameObject.Find("EventScene").GetComponent<setEvent01>().enabled = true;
 	}
 }
